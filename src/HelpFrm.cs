@@ -55,7 +55,6 @@ namespace Mobilegenerate
 
 		public HelpFrm()
 		{
-			this.components = null;
 			this.InitializeComponent();
 		}
 	}
